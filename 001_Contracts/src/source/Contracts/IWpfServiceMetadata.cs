@@ -1,0 +1,9 @@
+namespace Contracts
+{
+    public interface IWpfServiceMetadata
+    {
+        string ServiceName { get; }
+
+        string ServiceVersion { get; }
+    }
+}
